@@ -1,4 +1,4 @@
-// A stand-in for the host's types that the plug-in calls; a real install builds against the host's own assemblies.
+// Stand-in for the host's types; the host's own assemblies replace it.
 using System;
 using System.Collections.Generic;
 using System.Web.Mvc;
@@ -9,23 +9,23 @@ namespace Sitecore.Data.Items
 {
   public class Item
   {
-    public Guid ID { get; set; }
-    public string Title { get; set; }
+    public Guid ID;
+    public string Title;
   }
 }
 
 namespace Sitecore.Forms.Core.Data
 {
   // The plug-in imports this namespace but calls none of its types.
-  public class Placeholder
-  {
-  }
+  public class Placeholder { }
 }
 
 namespace Sitecore.Form.Core.Controls.Data
 {
   public class ControlResult
   {
+    public readonly string FieldID, Title, Value, Text;
+
     public ControlResult(string fieldID, string title, string value, string text)
     {
       FieldID = fieldID;
@@ -33,11 +33,6 @@ namespace Sitecore.Form.Core.Controls.Data
       Value = value;
       Text = text;
     }
-
-    public string FieldID { get; }
-    public string Title { get; }
-    public string Value { get; }
-    public string Text { get; }
   }
 }
 
@@ -45,16 +40,17 @@ namespace Sitecore.Forms.Mvc.Models
 {
   public abstract class FieldModel
   {
+    public readonly Guid ID;
+    public readonly string Title;
+    public readonly List<SelectListItem> Items = new List<SelectListItem>();
+    public object Value;
+
     protected FieldModel(Item item)
     {
       ID = item.ID;
       Title = item.Title;
     }
 
-    public Guid ID { get; }
-    public string Title { get; }
-    public object Value { get; set; }
-    public List<SelectListItem> Items { get; } = new List<SelectListItem>();
     public abstract ControlResult GetResult();
   }
 }

@@ -1,8 +1,7 @@
 using System;
-using System.Collections.Generic;
+using System.Linq;
 using System.Web.Mvc;
 using Sitecore.Data.Items;
-using Sitecore.Form.Core.Controls.Data;
 using Sitecore.Forms.Mvc.Models;
 using Sitecore.Support.Forms.Mvc.Models.Fields;
 using Xunit;
@@ -11,19 +10,19 @@ public class FieldTests
 {
   static readonly Item Fruit = new Item { ID = Guid.NewGuid(), Title = "Fruit" };
 
-  static ControlResult Run(FieldModel field, params string[] chosen)
+  static string Run(FieldModel field, string[] chosen, params string[] options)
   {
-    field.Items.Add(new SelectListItem { Value = "a", Text = "Apple" });
-    field.Items.Add(new SelectListItem { Value = "b", Text = "Banana" });
-    field.Value = chosen == null ? null : new List<string>(chosen);
-    return field.GetResult();
+    field.Items.AddRange(options.Select(x => x.Split('=')).Select(x => new SelectListItem { Value = x[0], Text = x[1] }));
+    field.Value = chosen == null ? null : chosen.ToList();
+    var result = field.GetResult();
+    Assert.Equal(Fruit.ID.ToString(), result.FieldID);
+    Assert.Equal("Fruit", result.Title);
+    return result.Value + "/" + result.Text;
   }
 
   static void AssertFirstChosen(FieldModel field)
   {
-    var result = Run(field, "b", "a");
-    Assert.Equal(new[] { Fruit.ID.ToString(), "Fruit", "b", "Banana" },
-      new[] { result.FieldID, result.Title, result.Value, result.Text });
+    Assert.Equal("b/Banana", Run(field, new[] { "b", "a" }, "a=Apple", "b=Banana"));
   }
 
   [Fact]
@@ -44,16 +43,15 @@ public class FieldTests
     AssertFirstChosen(new RadioListField(Fruit));
   }
 
-  [Fact]
-  public void EachFieldGivesEmptyStringsWithoutMatch()
+  [Theory]
+  [InlineData(new string[0], "/")]
+  [InlineData(null, "/")]
+  [InlineData(new[] { "c" }, "/")]
+  public void EachFieldFollowsTheRule(string[] chosen, string expected)
   {
-    foreach (var chosen in new[] { new string[0], null, new[] { "c" } })
+    foreach (var field in new FieldModel[] { new ListBoxField(Fruit), new DropListField(Fruit), new RadioListField(Fruit) })
     {
-      foreach (var field in new FieldModel[] { new ListBoxField(Fruit), new DropListField(Fruit), new RadioListField(Fruit) })
-      {
-        var result = Run(field, chosen);
-        Assert.Equal(new[] { "", "" }, new[] { result.Value, result.Text });
-      }
+      Assert.Equal(expected, Run(field, chosen, "a=Apple", "b=Banana"));
     }
   }
 }

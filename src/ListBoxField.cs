@@ -27,9 +27,9 @@ namespace Sitecore.Support.Forms.Mvc.Models.Fields
         return new ControlResult(ID.ToString(), Title, string.Empty, string.Empty);
       }
 
-      // SingleOrDefault throws if two options share the first chosen value. An unmatched value
+      // Where options share the first chosen value, the first of them counts. An unmatched value
       // gives empty value and text.
-      var selectedItem = Items.SingleOrDefault(x => values != null && x.Value == values.First());
+      var selectedItem = Items.FirstOrDefault(x => values != null && x.Value == values.First());
       return new ControlResult(ID.ToString(), Title, selectedItem == null ? string.Empty : selectedItem.Value,
         selectedItem == null ? string.Empty : selectedItem.Text);
     }
@@ -48,7 +48,7 @@ namespace Sitecore.Support.Forms.Mvc.Models.Fields
         return new ControlResult(ID.ToString(), Title, string.Empty, string.Empty);
       }
 
-      var selectedItem = Items.SingleOrDefault(x => values != null && x.Value == values.First());
+      var selectedItem = Items.FirstOrDefault(x => values != null && x.Value == values.First());
 
       return new ControlResult(ID.ToString(), Title, selectedItem == null ? string.Empty : selectedItem.Value,
         selectedItem == null ? string.Empty : selectedItem.Text);
@@ -69,7 +69,7 @@ namespace Sitecore.Support.Forms.Mvc.Models.Fields
         return new ControlResult(ID.ToString(), Title, string.Empty, string.Empty);
       }
 
-      var selectedItem = Items.SingleOrDefault(x => values != null && x.Value == values.First());
+      var selectedItem = Items.FirstOrDefault(x => values != null && x.Value == values.First());
 
       return new ControlResult(ID.ToString(), Title, selectedItem == null ? string.Empty : selectedItem.Value,
         selectedItem == null ? string.Empty : selectedItem.Text);

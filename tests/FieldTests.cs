@@ -47,11 +47,12 @@ public class FieldTests
   [InlineData(new string[0], "/")]
   [InlineData(null, "/")]
   [InlineData(new[] { "c" }, "/")]
+  [InlineData(new[] { "a" }, "a/Apple")]
   public void EachFieldFollowsTheRule(string[] chosen, string expected)
   {
     foreach (var field in new FieldModel[] { new ListBoxField(Fruit), new DropListField(Fruit), new RadioListField(Fruit) })
     {
-      Assert.Equal(expected, Run(field, chosen, "a=Apple", "b=Banana"));
+      Assert.Equal(expected, Run(field, chosen, "a=Apple", "a=Apricot", "b=Banana"));
     }
   }
 }
